@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class textur : MonoBehaviour {
+	/// <summary>
+	/// Unity calls this when the pointer enters this GUITexture or collider.
+	/// </summary>
+	public void OnMouseEnter(){
+		
+		Debug.Log("adfasdfad");
+		guiTexture.texture = hover;
+		
+	}
+
+	public void Main()
+	{
+	}
+}
