@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class bord : MonoBehaviour {
+	public int type;
+	Camera cam;
+
 	public void Start () {
 		cam = GameObject.FindGameObjectWithTag("MainCamera").camera;
 		// type 1 pins bottom-left, 2 bottom-right, 8 units from camera; other values leave the

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class textur : MonoBehaviour {
+	public Texture hover;
+
 	/// <summary>
 	/// Unity calls this when the pointer enters this GUITexture or collider.
 	/// </summary>
