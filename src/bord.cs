@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class bord : MonoBehaviour {
+public class bord : MonoBehaviour {
 	public int type;
 	Camera cam;
 

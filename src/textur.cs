@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class textur : MonoBehaviour {
+public class textur : MonoBehaviour {
 	public Texture hover;
 
 	/// <summary>
